@@ -32,14 +32,6 @@ namespace DraleNix.controls
                 // maximizing the window.
                 case 0x00A3:
                     return;
-                case 0x000D:
-                    goto default;
-                case 0x000E:
-                    goto default;
-                case 0x0014:
-                    goto default;
-                case 0x004E:
-                    goto default;
                 default:
                     base.WndProc(ref m);
                     return;
